@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract.PostDto;
+
+public class SetOrderInfoSettlementMonthPostDto
+{
+    public DateTime SettlementMonth { get; set; }
+
+    public string OrderNumber { get; set; }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+namespace JALNOREL.SaleOrder.Contract.PostDto
+{
+    public class DepponSieveOrderConfirmPostDto
+    {
+        public int Id { get; set; }
+
+        public bool Pass { get; set; }
+
+        public int? UserId { get; set; }
+
+        public string Number { get; set; }
+
+        public string UserName { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace JALNOREL.SaleOrder.Contract.PostDto
+{
+    public class DouShopOrderSyncByDouShopOrderIdPostDto
+    {
+        public int DouShopId { get; set; }
+
+        public string DouShopOrderId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace JALNOREL.SaleOrder.Contract.PostDto
+{
+    public class GetOrderReceiptAccountListByIdPostDto
+    {
+		public int[] Ids { get; set; }
+    }
+}

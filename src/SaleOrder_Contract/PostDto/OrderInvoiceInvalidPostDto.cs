@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+namespace JALNOREL.SaleOrder.Contract.PostDto
+{
+    public class OrderInvoiceInvalidPostDto
+    {
+        public int Id { get; set; }
+
+        public int? UserId { get; set; }
+
+        public string Number { get; set; }
+
+        public string UserName { get; set; }
+
+        public string Note { get; set; }
+
+        public int? InvoicingCompany { get; set; }
+
+        public string InvoicingCompanyName { get; set; }
+    }
+}

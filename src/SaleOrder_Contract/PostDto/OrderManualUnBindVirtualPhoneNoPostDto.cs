@@ -1,0 +1,14 @@
+using System.ComponentModel.DataAnnotations;
+namespace JALNOREL.SaleOrder.Contract.PostDto
+{
+    public class OrderManualUnBindVirtualPhoneNoPostDto
+    {
+        public int Id { get; set; }
+
+        public int? UserId { get; set; }
+
+        public string Number { get; set; }
+
+        public string UserName { get; set; }
+    }
+}
