@@ -16,7 +16,7 @@ namespace JALNOREL.SaleOrder.Client.Clients
         /// </summary>
         /// <param name="pars"></param>
         /// <returns></returns>
-        public PagedList<SaleCustomerPurseDto> GetObjectListBySearch(SaleTagSearchDto pars)
+        public PagedList<SaleCustomerPurseDto> GetObjectListBySearch(SaleCustomerPurseSearchDto pars)
         {
             return HttpClient.PostForObject<PagedList<SaleCustomerPurseDto>>(Method("GetObjectListBySearch"), pars);
         }

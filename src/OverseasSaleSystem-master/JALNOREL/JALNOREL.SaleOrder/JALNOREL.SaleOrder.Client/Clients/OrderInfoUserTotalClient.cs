@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using Spring.Rest;
 using JALNOREL.Utility;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Members.Contract;
-using JALNOREL.Members.Contract.QueryDto;
 using Newtonsoft.Json;
-using JALNOREL.Members.Contract.Dtos;
-using JALNOREL.Members.Contract.PostDto;
 using JALNOREL.SaleOrder.Contract;
 
 namespace JALNOREL.SaleOrder.Client.Clients

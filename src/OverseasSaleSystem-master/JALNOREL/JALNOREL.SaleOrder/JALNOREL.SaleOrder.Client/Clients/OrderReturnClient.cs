@@ -1,11 +1,7 @@
 using Spring.Rest;
 using JALNOREL.Utility;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Members.Contract;
-using JALNOREL.Members.Contract.QueryDto;
 using Newtonsoft.Json;
-using JALNOREL.Members.Contract.Dtos;
-using JALNOREL.Members.Contract.PostDto;
 using JALNOREL.SaleOrder.Contract;
 using JALNOREL.SaleOrder.Contract.Dtos;
 using JALNOREL.SaleOrder.Contract.QueryDto;

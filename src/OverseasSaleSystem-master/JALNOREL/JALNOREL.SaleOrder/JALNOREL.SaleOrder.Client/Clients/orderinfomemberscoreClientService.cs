@@ -1,7 +1,6 @@
 using JALNOREL.Dtos;
 using JALNOREL.SaleOrder.Contract.PostDto;
 using JALNOREL.Utility.Domain;
-using Spring.Http;
 
 namespace JALNOREL.SaleOrder.Client.Clients
 {

@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 京东快递类型
+/// </summary>
+public enum JDTransportTypeDto
+{
+}

@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 付款方式
+/// </summary>
+public enum OrderPayTypeDto
+{
+}

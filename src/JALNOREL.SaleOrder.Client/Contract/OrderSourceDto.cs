@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 订单来源类型
+/// </summary>
+public enum OrderSourceDto
+{
+}

@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 包材采购单类型
+/// </summary>
+public enum PackagingPurchaseOrderTypeDto
+{
+}

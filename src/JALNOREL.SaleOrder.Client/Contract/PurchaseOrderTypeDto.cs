@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 采购订单类型
+/// </summary>
+public enum PurchaseOrderTypeDto
+{
+}

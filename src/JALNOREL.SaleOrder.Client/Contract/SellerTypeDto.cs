@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 销售类型
+/// </summary>
+public enum SellerTypeDto
+{
+}

@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 用途
+/// </summary>
+public enum UseTypeDto
+{
+}

@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 万里牛是否
+/// </summary>
+public enum WanliNiuGeneralBoolDto
+{
+}

@@ -1,0 +1,8 @@
+namespace JALNOREL.SaleOrder.Contract;
+
+/// <summary>
+/// 万里牛店铺类型
+/// </summary>
+public enum WanliNiuShopTypeDto
+{
+}
