@@ -92,13 +92,12 @@ namespace JALNOREL.SaleOrder.Client.Tests
             var detail = new SalePartnerPlanDetailPostDto { Total = 300m, CompletedTotal = 100m, ValidTotal = 150m };
             var monthly = new SalePartnerPlanMonthlyDetailPostDto { Total = 300m, CompletedTotal = 100m, ValidTotal = 150m };
             Assert.Equal(new[] { 33.33, 50d, 33.33, 50d, 33.33, 50d }, new[] { plan.CompleteRate, plan.ValidCompleteRate, detail.CompleteRate, detail.ValidCompleteRate, monthly.CompleteRate, monthly.ValidCompleteRate });
-            var empty = new[] { new SalePartnerPlanPostDto { CompletedTotal = 5m, ValidTotal = 5m } };
-            Assert.Equal(new[] { 0d, 0d, 0d, 0d, 0d, 0d }, new[]
+            Assert.All(new[]
             {
-                empty[0].CompleteRate, empty[0].ValidCompleteRate,
-                new SalePartnerPlanDetailPostDto { CompletedTotal = 5m, ValidTotal = 5m }.CompleteRate, new SalePartnerPlanDetailPostDto { ValidTotal = 5m }.ValidCompleteRate,
+                new SalePartnerPlanPostDto { CompletedTotal = 5m, ValidTotal = 5m }.CompleteRate, new SalePartnerPlanPostDto { ValidTotal = 5m }.ValidCompleteRate,
+                new SalePartnerPlanDetailPostDto { CompletedTotal = 5m }.CompleteRate, new SalePartnerPlanDetailPostDto { ValidTotal = 5m }.ValidCompleteRate,
                 new SalePartnerPlanMonthlyDetailPostDto { CompletedTotal = 5m }.CompleteRate, new SalePartnerPlanMonthlyDetailPostDto { ValidTotal = 5m }.ValidCompleteRate,
-            });
+            }, rate => Assert.Equal(0d, rate));
         }
 
         [Fact]
@@ -123,7 +122,8 @@ namespace JALNOREL.SaleOrder.Client.Tests
             Assert.Equal("S1", new WanliNiuGoodsDto { Specs = goods.Specs }.SpecList.Single().SpecCode);
             Assert.Null(new WanliNiuGoodsDto { Specs = " " }.SpecList);
             var package = new WanliNiuGoodsPackageDto { SubPackageList = new List<WanliNiuGoodsPackageDto.SubPackageDto> { new WanliNiuGoodsPackageDto.SubPackageDto { ItemCode = "I1", Nums = 2 } } };
-            Assert.Equal(("I1", 2), (new WanliNiuGoodsPackageDto { SubPackages = package.SubPackages }.SubPackageList.Single().ItemCode, 2));
+            var item = new WanliNiuGoodsPackageDto { SubPackages = package.SubPackages }.SubPackageList.Single();
+            Assert.Equal(("I1", 2), (item.ItemCode, item.Nums));
             package.SubPackageList = null;
             Assert.Null(package.SubPackages);
             Assert.Equal("张*", new OrderInfoDto { DouShopOrderExtra = "{\"EncryptPostReceiver\":\"张*\"}" }.DouShopOrderExtraData.EncryptPostReceiver);
