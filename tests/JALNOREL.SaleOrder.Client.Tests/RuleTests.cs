@@ -49,6 +49,7 @@ namespace JALNOREL.SaleOrder.Client.Tests
                 i => i.InvoiceDate = "2026-12-10",
                 i => i.ElectronicInvoiceUrl = null,
                 i => i.CompanyAddress = null,
+                i => { i.BuyerType = "Personal"; i.InvoiceType = OrderInvoiceTypeDto.ElectronicOrdinaryInvoice; i.CompanyName = "周七"; i.CompanyTaxNumber = null; },
             };
             Action<InvoiceSubmission>[] broken =
             {

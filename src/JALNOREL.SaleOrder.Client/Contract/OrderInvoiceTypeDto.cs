@@ -13,5 +13,10 @@ public enum OrderInvoiceTypeDto
     /// <summary>
     /// 电子专用发票
     /// </summary>
-    ElectronicSpecialInvoice = 2
+    ElectronicSpecialInvoice = 2,
+
+    /// <summary>
+    /// 电子普通发票
+    /// </summary>
+    ElectronicOrdinaryInvoice = 3
 }
