@@ -78,7 +78,7 @@ static object Answer(List<JObject> records, HttpRequest request, string action, 
         size = size > 0 ? size : Math.Max(1, all.Count);
         return new { OperationStatus = true, Message = action, Data = all.Skip((index - 1) * size).Take(size), PageIndex = index, PageSize = size, TotalCount = all.Count };
     }
-    var matches = named.Where(r => parameters.Any(p => Field(r, p.Key) != null)).Select(Filled).ToList();
+    var matches = named.Where(r => parameters.Any(p => Field(r, p.Key) != null)).ToList();
     type = Nullable.GetUnderlyingType(type) ?? type;
     if (type == typeof(bool) || Type.GetTypeCode(type) is >= TypeCode.SByte and <= TypeCode.Decimal)
     {
@@ -88,7 +88,7 @@ static object Answer(List<JObject> records, HttpRequest request, string action, 
     {
         return done;
     }
-    var match = matches.FirstOrDefault(r => Reads(r, type));
+    var match = matches.Select(Filled).FirstOrDefault(r => Reads(r, type));
     return match == null ? new { OperationStatus = false, Message = $"{action}: not found" } : new { OperationStatus = true, Message = action, Data = match };
 }
 
