@@ -67,7 +67,11 @@ static object Answer(List<JObject> records, HttpRequest request, string action, 
     var named = records.Where(r => parameters.All(p => Field(r, p.Key) is not { } field || Same(field, p.Value)));
     if (type.IsGenericType && type.GetGenericArguments().Length == 1 && typeof(IEnumerable).IsAssignableFrom(type))
     {
-        var all = named.Select(Filled).Where(r => Reads(r, type.GetGenericArguments()[0])).ToList();
+        var item = type.GetGenericArguments()[0];
+        // Plain values (GetValidOutTradeNos) are each record's field whose name, followed by "s", ends the action's name.
+        var all = Type.GetTypeCode(item) != TypeCode.Object
+            ? named.Select(r => r.Properties().Where(p => p.Value.Type != JTokenType.Null && action.EndsWith(p.Name + "s", StringComparison.OrdinalIgnoreCase)).MaxBy(p => p.Name.Length)?.Value).OfType<JToken>().ToList()
+            : named.Select(Filled).Where(r => Reads(r, item)).ToList<JToken>();
         if (!returned.IsGenericType || returned.GetGenericTypeDefinition() != typeof(PagedList<>))
         {
             return new { OperationStatus = true, Message = action, Data = all };
@@ -106,7 +110,7 @@ static bool Reads(JObject record, Type type)
         record.ToObject(type);
         return true;
     }
-    catch (JsonException)
+    catch (Exception e) when (e is JsonException or ArgumentException)
     {
         return false;
     }
