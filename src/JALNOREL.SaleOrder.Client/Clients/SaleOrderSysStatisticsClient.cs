@@ -106,10 +106,10 @@ public class SaleOrderSysStatisticsClient : SaleOrderBaseRestClient
     }
 
     public PagedList<CustomerOrderStatisticsResDto> GetCustomerOrderStatistics(
-        CustomerOrderStatisticsPostDto _customerOrderReqList)
+        CustomerOrderStatisticsPostDto pars)
     {
         return HttpClient.PostForObject<PagedList<CustomerOrderStatisticsResDto>>(
-            Method("GetCustomerOrderStatistics"), _customerOrderReqList);
+            Method("GetCustomerOrderStatistics"), pars);
     }
 
     public ResultTDto<List<StatisticsSalespersonDto2>> GetCustomerFirstOrderSalesRanking(GetCustomerFirstOrderSalesRankingPostDto pars)
