@@ -1267,8 +1267,7 @@ namespace JALNOREL.SaleOrder.Client.Clients
 
             var context = new ValidationContext(pars);
             var results = new List<ValidationResult>();
-            bool flag = Validator.TryValidateObject(pars, context, results, true);
-            if (!flag)
+            if (!Validator.TryValidateObject(pars, context, results, true))
             {
                 throw new System.Exception(string.Join(';', results.Select(s => string.Join(',', s.MemberNames) + ":" + s.ErrorMessage)));
             }
@@ -1296,8 +1295,7 @@ namespace JALNOREL.SaleOrder.Client.Clients
 
             var context = new ValidationContext(pars);
             var results = new List<ValidationResult>();
-            bool flag = Validator.TryValidateObject(pars, context, results, true);
-            if (!flag)
+            if (!Validator.TryValidateObject(pars, context, results, true))
             {
                 throw new System.Exception(string.Join(';', results.Select(s => string.Join(',', s.MemberNames) + ":" + s.ErrorMessage)));
             }
