@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
@@ -30,16 +31,16 @@ namespace JALNOREL.SaleOrder.Contract
             (!(BuyerType=="Personal") || InvoiceType!=OrderInvoiceTypeDto.PaperVATInvoice&&InvoiceType!=OrderInvoiceTypeDto.ElectronicSpecialInvoice) &&
             IsValidText(CompanyAddress,133,false)&&IsValidText(CompanyPhone,133,false)&&IsValidText(CompanyBankName,133,false)&&IsValidText(CompanyBankNumber,133,false)&&
             InvoiceTotal>0m&&InvoiceTotal<=9999999999.99m&&decimal.Round(InvoiceTotal,2)==InvoiceTotal&&
-            IsValidText(InvoiceNumber,133,true)&&IsValidText(InvoiceCode,133,false)&&DateTime.TryParseExact(InvoiceDate,"yyyy-MM-dd",System.Globalization.CultureInfo.InvariantCulture,System.Globalization.DateTimeStyles.None,out var d)&&
-            d.Year>=1000&&d<=beijingToday.Date&&IsValidText(ElectronicInvoiceUrl,2048)&&(string.IsNullOrEmpty(ElectronicInvoiceUrl)||
+            IsValidText(InvoiceNumber,133,true)&&IsValidText(InvoiceCode,133,false)&&DateTime.TryParseExact(InvoiceDate,"yyyy-MM-dd",CultureInfo.InvariantCulture,DateTimeStyles.None,out var date)&&
+            date.Year>=1000&&date<=beijingToday.Date&&IsValidText(ElectronicInvoiceUrl,2048)&&(string.IsNullOrEmpty(ElectronicInvoiceUrl)||
                 !ElectronicInvoiceUrl.Any(c=>c is '<' or '>' or '"' or '\\')&&Uri.TryCreate(ElectronicInvoiceUrl,UriKind.Absolute,out var uri)&&
                  uri.Scheme=="https"&&!string.IsNullOrEmpty(uri.Host)&&string.IsNullOrEmpty(uri.UserInfo));
         public string BusinessHash()
         {
-            var v=new[]{ExternalInvoiceId,OrderNumber,InvoicingCompanyId.ToString(System.Globalization.CultureInfo.InvariantCulture),((int)InvoiceType).ToString(System.Globalization.CultureInfo.InvariantCulture),BuyerType,CompanyName,CompanyTaxNumber??"",CompanyAddress??"",CompanyPhone??"",CompanyBankName??"",CompanyBankNumber??"",InvoiceTotal.ToString("F2",System.Globalization.CultureInfo.InvariantCulture),InvoiceNumber,InvoiceCode??"",InvoiceDate,ElectronicInvoiceUrl??""};
-            return Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(JsonSerializer.Serialize(v)))).ToLowerInvariant();
+            var fields=new[]{ExternalInvoiceId,OrderNumber,InvoicingCompanyId.ToString(CultureInfo.InvariantCulture),((int)InvoiceType).ToString(CultureInfo.InvariantCulture),BuyerType,CompanyName,CompanyTaxNumber??"",CompanyAddress??"",CompanyPhone??"",CompanyBankName??"",CompanyBankNumber??"",InvoiceTotal.ToString("F2",CultureInfo.InvariantCulture),InvoiceNumber,InvoiceCode??"",InvoiceDate,ElectronicInvoiceUrl??""};
+            return Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(JsonSerializer.Serialize(fields)))).ToLowerInvariant();
         }
-        internal static bool IsValidText(string v,int max,bool required=false) => (!required||!string.IsNullOrWhiteSpace(v))&&(v==null||v.Length<=max&&!v.Any(char.IsControl)&&v==v.Trim());
+        internal static bool IsValidText(string text,int max,bool required=false) => (!required||!string.IsNullOrWhiteSpace(text))&&(text==null||text.Length<=max&&!text.Any(char.IsControl)&&text==text.Trim());
     }
     public class InvoiceSubmissionCommand
     {
